@@ -7,6 +7,24 @@ namespace Base
 {
 	public partial class Form1 : System.Windows.Forms.Form
 	{
+		public Form1()
+		{
+			InitializeComponent();
+			// The database and the images folder lie beside the program.
+			AppPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('\\', '/');
+			OleDbConnection connection = new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + AppPath + @"\base.mdb");
+			foreach (string table in new string[] { "weapon", "shield", "item", "item_r", "recipes", "skills", "mobs", "accessory" })
+				new OleDbDataAdapter("SELECT * FROM " + table, connection).Fill(dsBase1, table);
+			// item_r has no typed table: the fill above adds it to dsBase1.
+			dvItem_r.Table = dsBase1.Tables["item_r"];
+		}
+
+		[STAThread]
+		static void Main()
+		{
+			Application.Run(new Form1());
+		}
+
 		private void listView2_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			if (listView2.SelectedItems.Count > 0)
@@ -118,6 +136,33 @@ namespace Base
 					}
 				}
 
+			}
+		}
+
+		/// <summary>
+		/// The race filter is always applied, and the level filter only when a level is chosen.
+		/// </summary>
+		private void button2_Click(object sender, System.EventArgs e)
+		{
+			listView2.Items.Clear();
+			string _filter="race='" + comboBox8.Text + "'";
+
+			if (comboBox9.Text != "")
+				_filter+=" AND rlvl='" + comboBox9.Text + "'";
+
+			dvWeapon.RowFilter=_filter;
+
+			string [] items = new string[4];
+
+			for (int i = 0; i < dvWeapon.Count; i++)
+			{
+				items[0]= dvWeapon[i]["wid"].ToString();
+				items[1]=dvWeapon[i]["name"].ToString();
+				items[2]=dvWeapon[i]["rlvl"].ToString();
+				items[3]=dvWeapon[i]["type"].ToString();
+
+				ListViewItem list = new ListViewItem (items);
+				listView2.Items.Add (list);
 			}
 		}
 
