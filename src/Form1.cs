@@ -60,8 +60,7 @@ namespace Base
 				// id (itemN_num) and an amount (itemN_value). An id of 0 or less marks an unused
 				// slot, shown as empty with the text "Нет".
 				dvRecipes.RowFilter="rid='" + dvWeapon[0]["rid"].ToString() + "'";
-				// When no recipe row matches, the slots keep whatever the previous selection put
-				// there.
+				// When no recipe row matches, every slot is shown empty.
 				if (dvRecipes.Count >0)
 				{
 					// The cast requires the column to hold a boxed int. Any other type, or DBNull,
@@ -134,6 +133,24 @@ namespace Base
 						label46.Text="";
 						label51.Text="Нет";
 					}
+				}
+				else
+				{
+					pictureBox11.Image = null;
+					label50.Text="";
+					label55.Text="Нет";
+					pictureBox10.Image = null;
+					label49.Text="";
+					label54.Text="Нет";
+					pictureBox9.Image = null;
+					label48.Text="";
+					label53.Text="Нет";
+					pictureBox8.Image = null;
+					label47.Text="";
+					label52.Text="Нет";
+					pictureBox7.Image = null;
+					label46.Text="";
+					label51.Text="Нет";
 				}
 
 			}
@@ -294,6 +311,24 @@ namespace Base
 						label90.Text="";
 						label95.Text="Нет";
 					}
+				}
+				else
+				{
+					pictureBox17.Image = null;
+					label94.Text="";
+					label99.Text="Нет";
+					pictureBox16.Image = null;
+					label93.Text="";
+					label98.Text="Нет";
+					pictureBox15.Image = null;
+					label92.Text="";
+					label97.Text="Нет";
+					pictureBox14.Image = null;
+					label91.Text="";
+					label96.Text="Нет";
+					pictureBox13.Image = null;
+					label90.Text="";
+					label95.Text="Нет";
 				}
 			}
 		}

@@ -1,5 +1,7 @@
 using System;
+using System.Diagnostics;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -23,7 +25,25 @@ namespace Base.Tests
 
 		public void Dispose()
 		{
+			AwaitPictures();
 			form.Dispose();
+		}
+
+		/// <summary>
+		/// Runs the message loop until every picture has loaded: a PictureBox shows its
+		/// InitialImage while its ImageLocation loads, and under Mono setting ImageLocation again
+		/// before that load ends throws.
+		/// </summary>
+		private void AwaitPictures()
+		{
+			PictureBox[] boxes = Find<TabControl>("tabControl1").TabPages.Cast<TabPage>().SelectMany(p => p.Controls.OfType<PictureBox>()).ToArray();
+			Stopwatch clock = Stopwatch.StartNew();
+			while (boxes.Any(b => b.Image != null && b.Image == b.InitialImage))
+			{
+				Assert.True(clock.ElapsedMilliseconds < 10000, "the pictures did not load");
+				Application.DoEvents();
+				Thread.Sleep(5);
+			}
 		}
 
 		protected T Find<T>(string name) where T : Control
@@ -63,6 +83,7 @@ namespace Base.Tests
 		protected void Pick(string listView, string firstColumn)
 		{
 			Find<ListView>(listView).Items.Cast<ListViewItem>().Single(i => i.Text == firstColumn).Selected = true;
+			AwaitPictures();
 		}
 
 		/// <summary>A recipe slot as the user reads it: the amount and the ingredient's name.</summary>
