@@ -402,22 +402,22 @@ namespace Base
 			// columnHeader1
 			// 
 			this.columnHeader1.Text = "wid";
-			this.columnHeader1.Width = 95;
+			this.columnHeader1.Width = 89;
 			// 
 			// columnHeader2
 			// 
 			this.columnHeader2.Text = "name";
-			this.columnHeader2.Width = 95;
+			this.columnHeader2.Width = 89;
 			// 
 			// columnHeader3
 			// 
 			this.columnHeader3.Text = "rlvl";
-			this.columnHeader3.Width = 95;
+			this.columnHeader3.Width = 89;
 			// 
 			// columnHeader4
 			// 
 			this.columnHeader4.Text = "type";
-			this.columnHeader4.Width = 95;
+			this.columnHeader4.Width = 89;
 			// 
 			// pictureBox12
 			// 
@@ -765,22 +765,22 @@ namespace Base
 			// columnHeader5
 			// 
 			this.columnHeader5.Text = "sid";
-			this.columnHeader5.Width = 95;
+			this.columnHeader5.Width = 89;
 			// 
 			// columnHeader6
 			// 
 			this.columnHeader6.Text = "name";
-			this.columnHeader6.Width = 95;
+			this.columnHeader6.Width = 89;
 			// 
 			// columnHeader7
 			// 
 			this.columnHeader7.Text = "rlvl";
-			this.columnHeader7.Width = 95;
+			this.columnHeader7.Width = 89;
 			// 
 			// columnHeader8
 			// 
 			this.columnHeader8.Text = "rpt";
-			this.columnHeader8.Width = 95;
+			this.columnHeader8.Width = 89;
 			// 
 			// pictureBox18
 			// 
@@ -1056,17 +1056,17 @@ namespace Base
 			// columnHeader9
 			// 
 			this.columnHeader9.Text = "mid";
-			this.columnHeader9.Width = 126;
+			this.columnHeader9.Width = 118;
 			// 
 			// columnHeader10
 			// 
 			this.columnHeader10.Text = "name";
-			this.columnHeader10.Width = 126;
+			this.columnHeader10.Width = 118;
 			// 
 			// columnHeader11
 			// 
 			this.columnHeader11.Text = "npc";
-			this.columnHeader11.Width = 126;
+			this.columnHeader11.Width = 118;
 			// 
 			// pictureBox26
 			// 
@@ -1156,12 +1156,12 @@ namespace Base
 			// columnHeader12
 			// 
 			this.columnHeader12.Text = "name";
-			this.columnHeader12.Width = 190;
+			this.columnHeader12.Width = 178;
 			// 
 			// columnHeader13
 			// 
 			this.columnHeader13.Text = "des";
-			this.columnHeader13.Width = 190;
+			this.columnHeader13.Width = 178;
 			// 
 			// pictureBox19
 			// 
@@ -1240,12 +1240,12 @@ namespace Base
 			// columnHeader14
 			// 
 			this.columnHeader14.Text = "name";
-			this.columnHeader14.Width = 190;
+			this.columnHeader14.Width = 178;
 			// 
 			// columnHeader15
 			// 
 			this.columnHeader15.Text = "npc";
-			this.columnHeader15.Width = 190;
+			this.columnHeader15.Width = 178;
 			// 
 			// pictureBox25
 			// 
@@ -1473,17 +1473,17 @@ namespace Base
 			// columnHeader16
 			// 
 			this.columnHeader16.Text = "name";
-			this.columnHeader16.Width = 126;
+			this.columnHeader16.Width = 118;
 			// 
 			// columnHeader17
 			// 
 			this.columnHeader17.Text = "type";
-			this.columnHeader17.Width = 126;
+			this.columnHeader17.Width = 118;
 			// 
 			// columnHeader18
 			// 
 			this.columnHeader18.Text = "tier";
-			this.columnHeader18.Width = 126;
+			this.columnHeader18.Width = 118;
 			// 
 			// pictureBox28
 			// 
@@ -1683,22 +1683,22 @@ namespace Base
 			// columnHeader19
 			// 
 			this.columnHeader19.Text = "mobid";
-			this.columnHeader19.Width = 95;
+			this.columnHeader19.Width = 89;
 			// 
 			// columnHeader20
 			// 
 			this.columnHeader20.Text = "name";
-			this.columnHeader20.Width = 95;
+			this.columnHeader20.Width = 89;
 			// 
 			// columnHeader21
 			// 
 			this.columnHeader21.Text = "lvl";
-			this.columnHeader21.Width = 95;
+			this.columnHeader21.Width = 89;
 			// 
 			// columnHeader22
 			// 
 			this.columnHeader22.Text = "map";
-			this.columnHeader22.Width = 95;
+			this.columnHeader22.Width = 89;
 			// 
 			// pictureBox29
 			// 
@@ -1899,22 +1899,22 @@ namespace Base
 			// columnHeader23
 			// 
 			this.columnHeader23.Text = "id";
-			this.columnHeader23.Width = 95;
+			this.columnHeader23.Width = 89;
 			// 
 			// columnHeader24
 			// 
 			this.columnHeader24.Text = "name";
-			this.columnHeader24.Width = 95;
+			this.columnHeader24.Width = 89;
 			// 
 			// columnHeader25
 			// 
 			this.columnHeader25.Text = "ele";
-			this.columnHeader25.Width = 95;
+			this.columnHeader25.Width = 89;
 			// 
 			// columnHeader26
 			// 
 			this.columnHeader26.Text = "race";
-			this.columnHeader26.Width = 95;
+			this.columnHeader26.Width = 89;
 			// 
 			// pictureBox31
 			// 
@@ -2014,7 +2014,6 @@ namespace Base
 			// 
 			// Form1
 			// 
-			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
 			this.ClientSize = new System.Drawing.Size(1000, 620);
 			this.Controls.Add(this.tabControl1);
 			this.Name = "Form1";

@@ -721,10 +721,11 @@ namespace Base
 
 		private void button8_Click(object sender, System.EventArgs e)
 		{
-			// With an empty race the view keeps its current filter, so the list shows whatever
-			// that filter leaves.
+			// With an empty race every accessory is listed.
 			if (comboBox20.Text != "") 
 				dvAccessory.RowFilter="race='" + comboBox20.Text + "'";
+			else
+				dvAccessory.RowFilter="";
 
 			listView9.Items.Clear();
 

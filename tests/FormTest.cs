@@ -56,6 +56,11 @@ namespace Base.Tests
 			return Find<Control>(label).Text;
 		}
 
+		protected string[] Texts(params string[] labels)
+		{
+			return labels.Select(Text).ToArray();
+		}
+
 		protected void Tab(int index)
 		{
 			Find<TabControl>("tabControl1").SelectedIndex = index;

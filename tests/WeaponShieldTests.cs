@@ -18,7 +18,7 @@ namespace Base.Tests
 
 			Pick("listView2", "1");
 			Assert.Equal(new[] { "Меч", "Люди", "10", "Одноручное", "10", "15", "100" },
-				new[] { Text("label80"), Text("label58"), Text("label71"), Text("label70"), Text("label73"), Text("label57"), Text("label65") });
+				Texts("label80", "label58", "label71", "label70", "label73", "label57", "label65"));
 			Assert.EndsWith("sword.png", Picture("pictureBox12"));
 			Assert.Equal(new[] { "2", "Железный слиток" }, Slot("label50", "label55"));
 			Assert.Equal(new[] { "1", "Дублёная кожа" }, Slot("label46", "label51"));
@@ -45,7 +45,7 @@ namespace Base.Tests
 			Choose("comboBox7", "10");
 			Click("button3");
 			Pick("listView3", "1");
-			Assert.Equal(new[] { "Круглый щит", "12", "0.5", "1" }, new[] { Text("label127"), Text("label121"), Text("label103"), Text("label79") });
+			Assert.Equal(new[] { "Круглый щит", "12", "0.5", "1" }, Texts("label127", "label121", "label103", "label79"));
 			Assert.EndsWith("round_shield.png", Picture("pictureBox18"));
 			Assert.Equal(new[] { "2", "Древесина" }, Slot("label94", "label99"));
 			Assert.Equal(new[] { "", "Нет" }, Slot("label91", "label96"));
