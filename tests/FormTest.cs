@@ -91,12 +91,6 @@ namespace Base.Tests
 			AwaitPictures();
 		}
 
-		/// <summary>A recipe slot as the user reads it: the amount and the ingredient's name.</summary>
-		protected string[] Slot(string amountLabel, string nameLabel)
-		{
-			return new[] { Text(amountLabel), Text(nameLabel) };
-		}
-
 		protected string Picture(string pictureBox)
 		{
 			return Find<PictureBox>(pictureBox).ImageLocation;

@@ -46,9 +46,9 @@ namespace Base.Tests
 			Pick("listView5", "Железный слиток");
 			Assert.Equal(new[] { "Железный слиток", "Переплавленная руда" }, Texts("label137", "label138"));
 			Assert.EndsWith("iron_bar.png", Picture("pictureBox25"));
-			Assert.Equal(new[] { "5", "Железная руда" }, Slot("label144", "label149"));
+			Assert.Equal(new[] { "5", "Железная руда" }, Texts("label144", "label149"));
 			Assert.EndsWith("iron_ore.png", Picture("pictureBox20"));
-			Assert.Equal(new[] { "", "Нет" }, Slot("label143", "label148"));
+			Assert.Equal(new[] { "", "Нет" }, Texts("label143", "label148"));
 		}
 
 		[Fact]
@@ -59,7 +59,7 @@ namespace Base.Tests
 			Pick("listView5", "Дублёная кожа");
 			Assert.Equal("Дублёная кожа", Text("label137"));
 			foreach (var (amount, name) in new[] { ("label144", "label149"), ("label143", "label148"), ("label142", "label147"), ("label141", "label146"), ("label140", "label145") })
-				Assert.Equal(new[] { "", "Нет" }, Slot(amount, name));
+				Assert.Equal(new[] { "", "Нет" }, Texts(amount, name));
 		}
 	}
 }

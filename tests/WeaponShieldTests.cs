@@ -20,13 +20,13 @@ namespace Base.Tests
 			Assert.Equal(new[] { "Меч", "Люди", "10", "Одноручное", "10", "15", "100" },
 				Texts("label80", "label58", "label71", "label70", "label73", "label57", "label65"));
 			Assert.EndsWith("sword.png", Picture("pictureBox12"));
-			Assert.Equal(new[] { "2", "Железный слиток" }, Slot("label50", "label55"));
-			Assert.Equal(new[] { "1", "Дублёная кожа" }, Slot("label46", "label51"));
+			Assert.Equal(new[] { "2", "Железный слиток" }, Texts("label50", "label55"));
+			Assert.Equal(new[] { "1", "Дублёная кожа" }, Texts("label46", "label51"));
 			Assert.EndsWith("tanned_leather.png", Picture("pictureBox7"));
 
 			Pick("listView2", "2");
-			Assert.Equal(new[] { "1", "Железная руда" }, Slot("label50", "label55"));
-			Assert.Equal(new[] { "", "Нет" }, Slot("label49", "label54"));
+			Assert.Equal(new[] { "1", "Железная руда" }, Texts("label50", "label55"));
+			Assert.Equal(new[] { "", "Нет" }, Texts("label49", "label54"));
 		}
 
 		[Fact]
@@ -47,8 +47,8 @@ namespace Base.Tests
 			Pick("listView3", "1");
 			Assert.Equal(new[] { "Круглый щит", "12", "0.5", "1" }, Texts("label127", "label121", "label103", "label79"));
 			Assert.EndsWith("round_shield.png", Picture("pictureBox18"));
-			Assert.Equal(new[] { "2", "Древесина" }, Slot("label94", "label99"));
-			Assert.Equal(new[] { "", "Нет" }, Slot("label91", "label96"));
+			Assert.Equal(new[] { "2", "Древесина" }, Texts("label94", "label99"));
+			Assert.Equal(new[] { "", "Нет" }, Texts("label91", "label96"));
 		}
 
 		[Fact]
@@ -69,7 +69,7 @@ namespace Base.Tests
 			Pick("listView2", "3");
 			Assert.Equal("Секира", Text("label80"));
 			foreach (var (amount, name) in new[] { ("label50", "label55"), ("label49", "label54"), ("label48", "label53"), ("label47", "label52"), ("label46", "label51") })
-				Assert.Equal(new[] { "", "Нет" }, Slot(amount, name));
+				Assert.Equal(new[] { "", "Нет" }, Texts(amount, name));
 		}
 
 		[Fact]
@@ -82,7 +82,7 @@ namespace Base.Tests
 			Pick("listView3", "2");
 			Assert.Equal("Башенный щит", Text("label127"));
 			foreach (var (amount, name) in new[] { ("label94", "label99"), ("label93", "label98"), ("label92", "label97"), ("label91", "label96"), ("label90", "label95") })
-				Assert.Equal(new[] { "", "Нет" }, Slot(amount, name));
+				Assert.Equal(new[] { "", "Нет" }, Texts(amount, name));
 		}
 	}
 }
