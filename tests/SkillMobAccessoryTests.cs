@@ -84,7 +84,7 @@ namespace Base.Tests
 		}
 
 		[Fact]
-		public void AccessorySearchListsARaceAndShowsTheChosenAccessory()
+		public void AccessorySearchListsARaceShowsTheChosenAccessoryAndWithNoRaceListsAll()
 		{
 			Tab(7);
 			Choose("comboBox20", "Люди");
@@ -95,15 +95,8 @@ namespace Base.Tests
 			Assert.Equal(new[] { "Кольцо силы", "Огонь", "Люди", "5", "2", "10", "Сила" },
 				Texts("label249", "label245", "label241", "label240", "label155", "label254", "label256"));
 			Assert.EndsWith("ring_strength.png", Picture("pictureBox31"));
-		}
 
-		[Fact]
-		public void AccessorySearchWithNoRaceListsAllAfterOneWasChosen()
-		{
-			Tab(7);
-			Choose("comboBox20", "Эльфы");
-			Click("button8");
-			Pick("listView9", "2");
+			// With the race box emptied after a choice, every accessory is listed again.
 			Find<ComboBox>("comboBox20").Text = "";
 			Click("button8");
 			Assert.Equal(new[] { "1", "2", "3" }, Column("listView9", 0));
